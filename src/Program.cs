@@ -11,9 +11,9 @@ namespace lovely_composer
 
             try
             {
-                // Resolved against the caller's working directory, not the executable's folder;
+                // Resolved against the executable's folder, not the caller's working directory;
                 // both relative paths below depend on it.
-                Directory.SetCurrentDirectory("./app/");
+                Directory.SetCurrentDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "./app/"));
             }
             catch(Exception e)
             {
@@ -29,7 +29,7 @@ namespace lovely_composer
             }
             catch(Exception e)
             {
-                Console.WriteLine("[Error] on Process.Start(\".python\\pythonw.exe\", \".\\lovely_composer.py\") ");
+                Console.WriteLine("[Error] on Process.Start(\".\\python\\pythonw.exe\", \".\\lovely_composer.py\") ");
                 Console.WriteLine(e);
                 Environment.Exit(1);
             }
